@@ -32,7 +32,7 @@ http {
     }
 }
 CONF
-fastcgi-mono-server4 --applications=/:"$root/src" --socket=unix:"$run/fastcgi.sock" &
+fastcgi-mono-server4 --applications=/:"$root/src" --socket=unix --filename="$run/fastcgi.sock" &
 nginx -p "$run" -c "$run/nginx.conf" -g 'daemon off;' &
 echo "Serving http://127.0.0.1:$PORT/HRMOD/biocorrection.aspx"
 wait -n
