@@ -16,7 +16,7 @@ using Xunit;
 // Starts the site through start.sh on a free port with a database of its own, and stops it at the end.
 public class Site : IDisposable
 {
-    public const string Seed = @"
+    const string Seed = @"
 insert into college values ('C1', 'Arts College'), ('C2', 'Science College');
 insert into department values ('D1', 'Physics', 'C1'), ('D2', 'Chemistry', 'C1'), ('D3', 'Botany', 'C2');
 insert into staff_category values ('T', 'Teaching', 'C1'), ('N', 'Non Teaching', 'C1'), ('L', 'Lab', 'C2');

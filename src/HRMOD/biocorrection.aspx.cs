@@ -260,16 +260,19 @@ public partial class biocorrection : System.Web.UI.Page
             return;
         int days = (to - from).Days + 1, line = 0;
         FillGrid(staff.Count * days, "Staff Code", "Staff Name", "Date", "In", "Out");
+        Dictionary<string, DataRow> saved = Query("select staff_code || ' ' || att_date, time_in, time_out from attendance where att_date between @p0 and @p1",
+            from.ToString("yyyy-MM-dd"), to.ToString("yyyy-MM-dd")).Rows.Cast<DataRow>().ToDictionary(row => row[0].ToString());
         foreach (string[] member in staff)
             for (DateTime day = from; day <= to; day = day.AddDays(1), line++)
             {
-                DataTable saved = Query("select time_in, time_out from attendance where staff_code = @p0 and att_date = @p1", member[0], day.ToString("yyyy-MM-dd"));
+                DataRow times;
+                saved.TryGetValue(member[0] + " " + day.ToString("yyyy-MM-dd"), out times);
                 sheet.Cells[line, 0].Text = member[0];
                 sheet.Cells[line, 1].Text = member[1];
                 sheet.Cells[line, 2].Text = day.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 for (int column = 3; column < 5; column++)
                 {
-                    sheet.Cells[line, column].Text = saved.Rows.Count > 0 ? saved.Rows[0][column - 3].ToString() : "";
+                    sheet.Cells[line, column].Text = times == null ? "" : times[column - 2].ToString();
                     sheet.Cells[line, column].Locked = false;
                 }
             }
