@@ -140,10 +140,21 @@ public class Page
     // A postback raised by an AutoPostBack control or by script, as __doPostBack sends it.
     public Page Post(string target = "", string argument = "")
     {
+        WebHeaderCollection headers;
+        return new Page(site, Encoding.UTF8.GetString(Download(target, argument, out headers)));
+    }
+
+    // The same postback, when its answer is a file: the answer's bytes and headers.
+    public byte[] Download(string target, string argument, out WebHeaderCollection headers)
+    {
         fields["__EVENTTARGET"] = target == "" ? "" : Prefix + target;
         fields["__EVENTARGUMENT"] = argument;
         using (WebClient client = new WebClient())
-            return new Page(site, Encoding.UTF8.GetString(client.UploadValues(site.Url, fields)));
+        {
+            byte[] body = client.UploadValues(site.Url, fields);
+            headers = client.ResponseHeaders;
+            return body;
+        }
     }
 
     public bool Shows(string id)

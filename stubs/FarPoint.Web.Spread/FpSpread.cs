@@ -2,16 +2,20 @@
 // that the page and its code-behind call, with FarPoint's names. It renders the first sheet as an HTML
 // table under a command bar with an Update push button, keeps its sheets in view state, takes the
 // posted cell values back into the sheet and raises UpdateCommand for each row that the user changed.
-// The command bar's PDF export is FarPoint's own renderer and is not rebuilt: ShowPDFButton is only kept.
+// With ShowPDFButton the command bar also has a PDF button, which answers with the first sheet as a PDF
+// document that PdfSharpCore writes.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using PdfSharpCore.Drawing;
+using PdfSharpCore.Pdf;
 
 namespace FarPoint.Web.Spread
 {
@@ -191,6 +195,9 @@ namespace FarPoint.Web.Spread
         {
             base.OnPreRender(e);
             Page.RegisterRequiresPostBack(this);
+            // An asynchronous postback can't carry a file, so the PDF button's postback must be a full one.
+            if (CommandBar.ShowPDFButton)
+                ScriptManager.GetCurrent(Page).RegisterPostBackControl(this);
         }
 
         // Takes the posted values of the editable cells into the sheet; an unposted check box is clear.
@@ -215,9 +222,12 @@ namespace FarPoint.Web.Spread
         {
         }
 
-        // The command bar's Update button: one UpdateCommand for each row whose values the user changed.
+        // The command bar's buttons: PDF answers with the sheet as a PDF document, Update raises one
+        // UpdateCommand for each row whose values the user changed.
         public void RaisePostBackEvent(string eventArgument)
         {
+            if (eventArgument == "PDF" && CommandBar.ShowPDFButton)
+                WritePdf(Page.Response);
             if (eventArgument != "Update" || UpdateCommand == null)
                 return;
             SheetView sheet = Sheets[0];
@@ -230,6 +240,41 @@ namespace FarPoint.Web.Spread
             }
         }
 
+        // The command bar's PDF button: the column headers, then a line for each row, on as many A4 pages
+        // as the rows take; a ticked check box is an X.
+        void WritePdf(HttpResponse response)
+        {
+            SheetView sheet = Sheets[0];
+            PdfDocument document = new PdfDocument();
+            XFont font = new XFont("DejaVu Sans", 9, XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+            const double margin = 40, lineHeight = 14;
+            XGraphics graphics = null;
+            double y = 0, columnWidth = 0;
+            for (int row = -1; row < sheet.RowCount; row++)
+            {
+                if (graphics == null || y + lineHeight > graphics.PageSize.Height - margin)
+                {
+                    graphics = XGraphics.FromPdfPage(document.AddPage());
+                    columnWidth = (graphics.PageSize.Width - 2 * margin) / sheet.ColumnCount;
+                    y = margin;
+                }
+                for (int column = 0; column < sheet.ColumnCount; column++)
+                {
+                    Cell cell = row < 0 ? sheet.ColumnHeader.Cells[0, column] : sheet.Cells[row, column];
+                    string text = cell.CellType is CheckBoxCellType ? (true.Equals(cell.Value) ? "X" : "") : cell.Text;
+                    graphics.DrawString(text, font, XBrushes.Black, margin + column * columnWidth, y, XStringFormats.TopLeft);
+                }
+                y += lineHeight;
+            }
+            response.Clear();
+            response.ContentType = "application/pdf";
+            response.AddHeader("Content-Disposition", "attachment; filename=\"" + sheet.SheetName + ".pdf\"");
+            MemoryStream pdf = new MemoryStream();
+            document.Save(pdf, false);
+            response.BinaryWrite(pdf.ToArray());
+            response.End();
+        }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddStyleAttribute(HtmlTextWriterStyle.Overflow, "auto");
@@ -239,8 +284,11 @@ namespace FarPoint.Web.Spread
         protected override void RenderContents(HtmlTextWriter writer)
         {
             SheetView sheet = Sheets[0];
-            writer.Write("<div style=\"background-color:{0};padding:2px\"><input type=\"button\" value=\"Update\" onclick=\"{1}\" /></div>",
+            writer.Write("<div style=\"background-color:{0};padding:2px\"><input type=\"button\" value=\"Update\" onclick=\"{1}\" />",
                 ColorTranslator.ToHtml(CommandBar.BackColor), Page.ClientScript.GetPostBackEventReference(this, "Update"));
+            if (CommandBar.ShowPDFButton)
+                writer.Write(" <input type=\"button\" value=\"PDF\" onclick=\"{0}\" />", Page.ClientScript.GetPostBackEventReference(this, "PDF"));
+            writer.Write("</div>");
             writer.Write("<table border=\"1\" cellspacing=\"0\" cellpadding=\"2\"><tr>");
             for (int column = 0; column < sheet.ColumnCount; column++)
                 writer.Write("<th>" + HttpUtility.HtmlEncode(sheet.ColumnHeader.Cells[0, column].Text) + "</th>");
