@@ -144,15 +144,15 @@ public class PageTests
         Assert.Equal("07:00", page.Rows("fpbiomatric")[1][3]);
     }
 
-    // The text of a PDF document: its streams, inflated.
-    static string PdfText(byte[] pdf)
+    // The strings that a PDF document's streams, inflated, draw, in order.
+    static List<string> PdfTexts(byte[] pdf)
     {
         Encoding latin1 = Encoding.GetEncoding(28591);
         StringBuilder text = new StringBuilder();
         foreach (Match stream in Regex.Matches(latin1.GetString(pdf), "stream\r?\n(.*?)endstream", RegexOptions.Singleline))
             using (StreamReader reader = new StreamReader(new DeflateStream(new MemoryStream(pdf, stream.Groups[1].Index + 2, stream.Groups[1].Length - 2), CompressionMode.Decompress), latin1))
                 text.Append(reader.ReadToEnd());
-        return text.ToString();
+        return Regex.Matches(text.ToString(), @"\((.*?)\) Tj").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
     }
 
     [Fact]
@@ -161,15 +161,15 @@ public class PageTests
         Page page = Search("01/12/2026", "20/12/2026").Set("fpbiomatric$1,0", "on");
         Assert.Contains("value=\"PDF\"", page.Html);
         WebHeaderCollection headers;
-        string staffList = PdfText(page.Download("fpbiomatric", "PDF", out headers));
         Assert.Equal(new[] { "Select", "Staff Code", "Staff Name", "Department", "Category", "Biometric Id", "S1", "Anand", "Physics", "Teaching", "101", "X", "S2", "Bala" },
-            Regex.Matches(staffList, @"\((.*?)\) Tj").Cast<Match>().Select(m => m.Groups[1].Value).Take(14));
+            PdfTexts(page.Download("fpbiomatric", "PDF", out headers)).Take(14));
         byte[] pdf = page.Set("fpbiomatric$0,0", "on").Set("fpbiomatric$2,0", "on").Click("btngo").Download("fpbiomatric", "PDF", out headers);
         Assert.Equal("application/pdf", headers["Content-Type"]);
         Assert.Equal("attachment; filename=\"Sheet1.pdf\"", headers["Content-Disposition"]);
-        Assert.StartsWith("%PDF", Encoding.ASCII.GetString(pdf));
-        Assert.Contains("/Count 2", Encoding.ASCII.GetString(pdf));
-        List<string> lines = Regex.Matches(PdfText(pdf), @"\((.*?)\) Tj").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+        string raw = Encoding.ASCII.GetString(pdf);
+        Assert.StartsWith("%PDF", raw);
+        Assert.Contains("/Count 2", raw);
+        List<string> lines = PdfTexts(pdf);
         Assert.Equal(new[] { "Staff Code", "Staff Name", "Date", "In", "Out", "S1", "Anand", "01/12/2026", "09:00", "17:00" }, lines.Take(10));
         Assert.Equal(60, lines.Count(text => text == "S1" || text == "S2" || text == "S3"));
         Assert.Equal(new[] { "S3", "Chitra", "20/12/2026" }, lines.Skip(lines.Count - 3));
