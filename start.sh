@@ -18,6 +18,8 @@ pid $run/nginx.pid;
 events {}
 http {
     access_log off;
+    # A postback carries the grid's sheets in view state: take what ASP.NET takes (maxRequestLength, 4 MB).
+    client_max_body_size 4m;
     client_body_temp_path $run/body;
     fastcgi_temp_path $run/fastcgi;
     server {

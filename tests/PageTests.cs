@@ -142,6 +142,9 @@ public class PageTests
         Page page = Go("05/12/2026", "06/12/2026", 1).Set("fpbiomatric$1,3", "07:00").Post("fpbiomatric", "Update");
         Assert.Equal(new[] { "S2 2026-12-06 07:00 " }, site.Query("select * from attendance where att_date >= '2026-12-05'").Select(row => string.Join(" ", row)));
         Assert.Equal("07:00", page.Rows("fpbiomatric")[1][3]);
+        // A year for three staff: the grid's view state makes the postback larger than 1 MB.
+        Go("01/01/2025", "31/12/2025", 0, 1, 2).Set("fpbiomatric$1094,4", "18:00").Post("fpbiomatric", "Update");
+        Assert.Equal(new[] { "S3 2025-12-31  18:00" }, site.Query("select * from attendance where att_date like '2025%'").Select(row => string.Join(" ", row)));
     }
 
     // The strings that a PDF document's streams, inflated, draw, in order.
