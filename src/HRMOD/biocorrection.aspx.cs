@@ -241,7 +241,7 @@ public partial class biocorrection : System.Web.UI.Page
             sheet.Cells[row, 0].CellType = new CheckBoxCellType();
             sheet.Cells[row, 0].Value = false;
             sheet.Cells[row, 0].Locked = false;
-            for (int column = 1; column < 6; column++)
+            for (int column = 1; column < sheet.ColumnCount; column++)
                 sheet.Cells[row, column].Text = staff[row][column - 1].ToString();
         }
         ShowResult(staff.Count > 0, true, staff.Count == 0);
@@ -270,7 +270,7 @@ public partial class biocorrection : System.Web.UI.Page
                 sheet.Cells[line, 0].Text = member[0];
                 sheet.Cells[line, 1].Text = member[1];
                 sheet.Cells[line, 2].Text = day.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
-                for (int column = 3; column < 5; column++)
+                for (int column = 3; column < sheet.ColumnCount; column++)
                 {
                     sheet.Cells[line, column].Text = times == null ? "" : times[column - 2].ToString();
                     sheet.Cells[line, column].Locked = false;
